@@ -3,6 +3,9 @@ using UnityEngine.UI;
 
 public partial class AudioSlider : MonoBehaviour
 {
+    public Slider slider;
+    public AudioSource audioSource;
+
     private void Start()
     {
         // Starts the slider at the source's current volume so the first change event keeps that
